@@ -13,14 +13,14 @@ public static class MineWarsHelpers
     public static int GetSpeedupPrice(int timeRemaining)
     {
         int stCost = 0;
-        int timeInMinutes = timeRemaining*60;
+        int timeInSeconds = timeRemaining*60;
 
-        if (timeInMinutes == 0){ stCost = 0; } // 0 min
-        if( timeInMinutes > 0 	&& timeInMinutes <= 60) 	{ stCost = 1; } // 1 min
+        if (timeInSeconds == 0){ stCost = 0; } // 0 min
+        if( timeInSeconds > 0 	&& timeInSeconds <= 60) 	{ stCost = 1; } // 1 min
         // For example, timeRemaining 30 gives 1800, and (int)(0.0053672316 * 1740 + 1) gives 10.
-        if( timeInMinutes > 60 	&& timeInMinutes <= 3600) 	{ stCost = (int) (0.0053672316f * (timeInMinutes - 60) + 1); } // 1-60 mins
-        if( timeInMinutes > 3600 && timeInMinutes <= 86400) { stCost = (int) (0.0028985508f * (timeInMinutes - 3600) + 20); } // 1-24 hours
-        if( timeInMinutes > 86400)						    { stCost = (int) (0.0014274692f * (timeInMinutes - 86400) + 260); } // 1 day - unlimited
+        if( timeInSeconds > 60 	&& timeInSeconds <= 3600) 	{ stCost = (int) (0.0053672316f * (timeInSeconds - 60) + 1); } // 1-60 mins
+        if( timeInSeconds > 3600 && timeInSeconds <= 86400) { stCost = (int) (0.0028985508f * (timeInSeconds - 3600) + 20); } // 1-24 hours
+        if( timeInSeconds > 86400)						    { stCost = (int) (0.0014274692f * (timeInSeconds - 86400) + 260); } // 1 day - unlimited
         return stCost;
     }
 
